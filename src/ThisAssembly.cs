@@ -1,4 +1,9 @@
 using System.Reflection;
+[assembly: AssemblyVersion(ThisAssembly.AssemblyVersion)]
+[assembly: AssemblyFileVersion(ThisAssembly.AssemblyFileVersion)]
+[assembly: AssemblyInformationalVersion(ThisAssembly.AssemblyInformationalVersion)]
+[assembly: AssemblyTitle(ThisAssembly.AssemblyTitle)]
+[assembly: AssemblyConfiguration(ThisAssembly.AssemblyConfiguration)]
 
 internal sealed class ThisAssembly {
 	/// <summary>
